@@ -601,11 +601,11 @@ namespace VBS_App
         internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem { get; set; }
         internal virtual System.Windows.Forms.ToolStripMenuItem UnlockExtraFeaturesToolStripMenuItem { get; set; }
 
-        public int first;
-        public int second;
+        public double first;
+        public double second;
         public int length;
-        public int negpos;
-        public int powerint;
+        public double negpos;
+        public double powerint;
         public double result;
         public string method;
         public string sentence;
@@ -694,7 +694,7 @@ namespace VBS_App
             {
                 return;
             }
-            first = Conversions.ToInteger(TextBox1.Text);
+            first = Conversions.ToDouble(TextBox1.Text);
             TextBox1.Text = "";
             method = "-";
         }
@@ -705,7 +705,7 @@ namespace VBS_App
             {
                 return;
             }
-            first = Conversions.ToInteger(TextBox1.Text);
+            first = Conversions.ToDouble(TextBox1.Text);
             TextBox1.Text = "";
             method = "*";
         }
@@ -721,7 +721,7 @@ namespace VBS_App
             {
                 return;
             }
-            first = Conversions.ToInteger(TextBox1.Text);
+            first = Conversions.ToDouble(TextBox1.Text);
             double a = Math.Sqrt(first);
             Timer1.Start();
             TextBox1.Text = Conversions.ToString(a);
@@ -784,7 +784,7 @@ namespace VBS_App
             {
                 return;
             }
-            first = Conversions.ToInteger(TextBox1.Text);
+            first = Conversions.ToDouble(TextBox1.Text);
             method = "power";
             second = Conversions.ToInteger("0");
             TextBox1.Text = "";
@@ -796,7 +796,7 @@ namespace VBS_App
             {
                 return;
             }
-            negpos = Conversions.ToInteger(TextBox1.Text);
+            negpos = Conversions.ToDouble(TextBox1.Text);
             negpos = checked(negpos * -1);
             TextBox1.Text = Conversions.ToString(negpos);
             negpos = Conversions.ToInteger("0");
@@ -808,14 +808,14 @@ namespace VBS_App
             {
                 return;
             }
-            first = Conversions.ToInteger(TextBox1.Text);
+            first = Conversions.ToDouble(TextBox1.Text);
             TextBox1.Text = "";
             method = "/";
         }
 
         private void Button11_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if ((TextBox1.Text ?? "") == ("") || (method ?? "") == (""))
             {
                 Timer1.Stop();
                 ProgressBar2.Value = 0;
@@ -837,12 +837,12 @@ namespace VBS_App
                     }
                     else
                     {
-                        while (c < second)
+                        while (c < Math.Abs(second))
                         {
                             powerint = checked(powerint * first);
                             c = checked(c + 1);
                         }
-                        result = powerint;
+                        result = second < 0 ? 1 / powerint : powerint;
                         Timer1.Start();
                         TextBox1.Text = Conversions.ToString(result);
                         TextBox2.Text = Conversions.ToString(first) + "^(" + Conversions.ToString(second) + ")=" + Conversions.ToString(result) + "\n" + TextBox2.Text;
@@ -855,7 +855,7 @@ namespace VBS_App
                 }
                 else
                 {
-                    second = Conversions.ToInteger(TextBox1.Text);
+                    second = Conversions.ToDouble(TextBox1.Text);
                     TextBox1.Text = "";
                     if ((method ?? "") == ("+"))
                     {
@@ -906,7 +906,7 @@ namespace VBS_App
             {
                 return;
             }
-            first = Conversions.ToInteger(TextBox1.Text);
+            first = Conversions.ToDouble(TextBox1.Text);
             TextBox1.Text = "";
             method = "+";
         }

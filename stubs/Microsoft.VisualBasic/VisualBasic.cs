@@ -96,11 +96,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             return Convert.ToBoolean(value);
         }
 
-        public static string ToString(int value)
-        {
-            return value.ToString(CultureInfo.CurrentCulture);
-        }
-
         public static string ToString(double value)
         {
             return value.ToString(CultureInfo.CurrentCulture);

@@ -97,6 +97,16 @@ namespace VBS_App.Tests
                 form.Button11.PerformClick();
                 Assert.Equal("3.5", form.TextBox1.Text);
                 Assert.Equal(new string[] { "7/2=3.5", "6*7=42", "4-9=-5", "7+5=12" }, form.TextBox2.Text.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
+                form.Button12.PerformClick();
+                form.Button8.PerformClick();
+                form.Button11.PerformClick();
+                Assert.Equal("4.5", form.TextBox1.Text);
+                form.Button10.PerformClick();
+                foreach (Button key in new Button[] { form.Button4, form.Button16, form.Button16, form.Button16, form.Button16, form.Button14, form.Button4, form.Button16, form.Button16, form.Button16, form.Button16, form.Button11 })
+                {
+                    key.PerformClick();
+                }
+                Assert.Equal("2500000000", form.TextBox1.Text);
             }
         }
 
@@ -169,6 +179,13 @@ namespace VBS_App.Tests
                 form.Button16.PerformClick();
                 form.Button11.PerformClick();
                 Assert.Equal("1", form.TextBox1.Text);
+                form.Button10.PerformClick();
+                form.Button2.PerformClick();
+                form.Button20.PerformClick();
+                form.Button8.PerformClick();
+                form.Button18.PerformClick();
+                form.Button11.PerformClick();
+                Assert.Equal("0.5", form.TextBox1.Text);
             }
         }
 
