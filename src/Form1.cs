@@ -633,8 +633,8 @@ namespace VBS_App
             Timer1.Stop();
             ProgressBar2.Value = 0;
             TextBox1.Text = "";
-            first = Conversions.ToInteger("0");
-            second = Conversions.ToInteger("0");
+            first = 0;
+            second = 0;
             method = "";
         }
 
@@ -726,11 +726,11 @@ namespace VBS_App
             Timer1.Start();
             TextBox1.Text = Conversions.ToString(a);
             TextBox2.Text = "Sqrt(" + Conversions.ToString(first) + ")=" + Conversions.ToString(a) + "\n" + TextBox2.Text;
-            result = Conversions.ToDouble("0");
-            first = Conversions.ToInteger("0");
-            second = Conversions.ToInteger("0");
+            result = 0;
+            first = 0;
+            second = 0;
             method = "";
-            a = Conversions.ToDouble("0");
+            a = 0;
         }
 
         private void Timer1_Tick(object sender, EventArgs e)
@@ -786,7 +786,7 @@ namespace VBS_App
             }
             first = Conversions.ToDouble(TextBox1.Text);
             method = "power";
-            second = Conversions.ToInteger("0");
+            second = 0;
             TextBox1.Text = "";
         }
 
@@ -799,7 +799,7 @@ namespace VBS_App
             negpos = Conversions.ToDouble(TextBox1.Text);
             negpos = checked(negpos * -1);
             TextBox1.Text = Conversions.ToString(negpos);
-            negpos = Conversions.ToInteger("0");
+            negpos = 0;
         }
 
         private void Button15_Click(object sender, EventArgs e)
@@ -828,12 +828,12 @@ namespace VBS_App
                     int c = 1;
                     second = Conversions.ToInteger(TextBox1.Text);
                     powerint = first;
-                    if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(second, "0", false)))
+                    if (second == 0)
                     {
                         TextBox1.Text = "1";
-                        first = Conversions.ToInteger("0");
+                        first = 0;
                         method = "";
-                        second = Conversions.ToInteger("0");
+                        second = 0;
                     }
                     else
                     {
@@ -846,11 +846,11 @@ namespace VBS_App
                         Timer1.Start();
                         TextBox1.Text = Conversions.ToString(result);
                         TextBox2.Text = Conversions.ToString(first) + "^(" + Conversions.ToString(second) + ")=" + Conversions.ToString(result) + "\n" + TextBox2.Text;
-                        result = Conversions.ToDouble("0");
-                        first = Conversions.ToInteger("0");
-                        second = Conversions.ToInteger("0");
+                        result = 0;
+                        first = 0;
+                        second = 0;
                         method = "";
-                        powerint = Conversions.ToInteger("0");
+                        powerint = 0;
                     }
                 }
                 else
@@ -871,14 +871,14 @@ namespace VBS_App
                     }
                     if ((method ?? "") == ("/"))
                     {
-                        result = first / (double)second;
+                        result = first / second;
                     }
                     Timer1.Start();
                     TextBox1.Text = Conversions.ToString(result);
                     TextBox2.Text = "\n" + Conversions.ToString(first) + method + Conversions.ToString(second) + "=" + Conversions.ToString(result) + "\n" + TextBox2.Text;
-                    result = Conversions.ToDouble("0");
-                    first = Conversions.ToInteger("0");
-                    second = Conversions.ToInteger("0");
+                    result = 0;
+                    first = 0;
+                    second = 0;
                     method = "";
                 }
             }
@@ -895,7 +895,7 @@ namespace VBS_App
             sentence = TextBox1.Text;
             new_sentence = sentence.Substring(0, length);
             TextBox1.Text = new_sentence;
-            length = Conversions.ToInteger("0");
+            length = 0;
             sentence = " ";
             new_sentence = " ";
         }

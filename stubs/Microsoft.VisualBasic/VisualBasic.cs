@@ -91,23 +91,9 @@ namespace Microsoft.VisualBasic.CompilerServices
             return double.Parse(value, CultureInfo.CurrentCulture);
         }
 
-        public static bool ToBoolean(object value)
-        {
-            return Convert.ToBoolean(value);
-        }
-
         public static string ToString(double value)
         {
             return value.ToString(CultureInfo.CurrentCulture);
-        }
-    }
-
-    public static class Operators
-    {
-        // A number against numeric text compares as numbers, so 0 equals "0".
-        public static object ConditionalCompareObjectEqual(object left, object right, bool textCompare)
-        {
-            return Convert.ToDouble(left, CultureInfo.CurrentCulture) == Convert.ToDouble(right, CultureInfo.CurrentCulture);
         }
     }
 
