@@ -797,7 +797,7 @@ namespace VBS_App
                 return;
             }
             negpos = Conversions.ToDouble(TextBox1.Text);
-            negpos = checked(negpos * -1);
+            negpos = negpos * -1;
             TextBox1.Text = Conversions.ToString(negpos);
             negpos = 0;
         }
@@ -839,7 +839,7 @@ namespace VBS_App
                     {
                         while (c < Math.Abs(second))
                         {
-                            powerint = checked(powerint * first);
+                            powerint = powerint * first;
                             c = checked(c + 1);
                         }
                         result = second < 0 ? 1 / powerint : powerint;
@@ -859,15 +859,15 @@ namespace VBS_App
                     TextBox1.Text = "";
                     if ((method ?? "") == ("+"))
                     {
-                        result = checked(first + second);
+                        result = first + second;
                     }
                     if ((method ?? "") == ("-"))
                     {
-                        result = checked(first - second);
+                        result = first - second;
                     }
                     if ((method ?? "") == ("*"))
                     {
-                        result = checked(first * second);
+                        result = first * second;
                     }
                     if ((method ?? "") == ("/"))
                     {
