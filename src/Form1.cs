@@ -690,7 +690,7 @@ namespace VBS_App
 
         private void Button13_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -701,7 +701,7 @@ namespace VBS_App
 
         private void Button14_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -717,7 +717,7 @@ namespace VBS_App
 
         private void Button19_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -780,7 +780,7 @@ namespace VBS_App
 
         private void Button20_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -792,7 +792,7 @@ namespace VBS_App
 
         private void Button18_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -804,7 +804,7 @@ namespace VBS_App
 
         private void Button15_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -815,7 +815,7 @@ namespace VBS_App
 
         private void Button11_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == ("") || (method ?? "") == (""))
+            if (TextBox1.Text == "" || string.IsNullOrEmpty(method))
             {
                 Timer1.Stop();
                 ProgressBar2.Value = 0;
@@ -823,7 +823,7 @@ namespace VBS_App
             else
             {
                 ProgressBar2.Value = 0;
-                if ((method ?? "") == ("power"))
+                if (method == "power")
                 {
                     int c = 1;
                     second = Conversions.ToInteger(TextBox1.Text);
@@ -857,19 +857,19 @@ namespace VBS_App
                 {
                     second = Conversions.ToDouble(TextBox1.Text);
                     TextBox1.Text = "";
-                    if ((method ?? "") == ("+"))
+                    if (method == "+")
                     {
                         result = first + second;
                     }
-                    if ((method ?? "") == ("-"))
+                    if (method == "-")
                     {
                         result = first - second;
                     }
-                    if ((method ?? "") == ("*"))
+                    if (method == "*")
                     {
                         result = first * second;
                     }
-                    if ((method ?? "") == ("/"))
+                    if (method == "/")
                     {
                         result = first / second;
                     }
@@ -886,7 +886,7 @@ namespace VBS_App
 
         private void Button17_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
@@ -902,7 +902,7 @@ namespace VBS_App
 
         private void Button12_Click(object sender, EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (""))
+            if (TextBox1.Text == "")
             {
                 return;
             }
