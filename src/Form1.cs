@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
@@ -753,7 +752,6 @@ namespace VBS_App
             TextBox2.Text = "";
         }
 
-        [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ProjectData.EndApp();
